@@ -6,7 +6,7 @@ using Mono.Cecil.Cil;
 
 using var module = ModuleDefinition.ReadModule(args[0], new ReaderParameters { ReadWrite = true });
 var projected = false;
-foreach (var type in module.Types.ToList())
+foreach (var type in module.Types)
 {
     var externs = type.Methods.Where(m => m.RVA == 0 && !m.IsAbstract).ToList();
     if (externs.Count == 0)
@@ -31,9 +31,11 @@ foreach (var type in module.Types.ToList())
             var name = method.Name[(method.Name.LastIndexOf('.') + 1)..];
             var target = impl.Methods.FirstOrDefault(m => m.Name == name);
             if (!method.IsStatic)
+            {
                 il.Emit(OpCodes.Ldarg_0);
-            if (!method.IsStatic && target != null)
-                il.Emit(OpCodes.Ldfld, field);
+                if (target != null)
+                    il.Emit(OpCodes.Ldfld, field);
+            }
             foreach (var parameter in method.Parameters)
                 il.Emit(OpCodes.Ldarg, parameter);
             il.Emit(OpCodes.Call, target ?? new MethodReference(name, method.ReturnType, module.TypeSystem.Object) { HasThis = true });
